@@ -4,6 +4,6 @@ namespace WpfApplication1 {
     /// <summary>
     /// App
     /// </summary>
-    public partial class App : System.Windows.Application {
+    public partial class App : Application {
     }
 }
